@@ -1,9 +1,6 @@
-using Lanletra.Ca.UITest.Controls;
 using ArtOfTest.WebAii.Controls.HtmlControls;
 using ArtOfTest.WebAii.Core;
 using ArtOfTest.WebAii.Design;
-using ArtOfTest.WebAii.Design.Execution;
-using ArtOfTest.WebAii.Search;
 using ArtOfTest.WebAii.TestTemplates;
 
 namespace Lanletra.Ca.UITest

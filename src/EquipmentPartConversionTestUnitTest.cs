@@ -3,16 +3,12 @@ namespace Lanletra.Ca.UITest
     using System;
     using System.Windows.Forms;
     using ArtOfTest.Common;
-    using ArtOfTest.Common.UnitTesting;
     using ArtOfTest.WebAii.Core;
     using ArtOfTest.WebAii.Design;
-    using ArtOfTest.WebAii.Design.Execution;
     using ArtOfTest.WebAii.Controls.HtmlControls;
     using ArtOfTest.WebAii.Controls.HtmlControls.HtmlAsserts;
-    using ArtOfTest.WebAii.Find;
     using ArtOfTest.WebAii.TestTemplates;
     using ArtOfTest.WebAii.Win32.Dialogs;
-    using ArtOfTest.WebAii.Win32.Dialogs.Firefox;
     using NUnit.Framework;
     using NUnit.Core;
 

@@ -3,7 +3,6 @@ namespace Lanletra.Ca.UITest
     using ArtOfTest.Common;
     using ArtOfTest.WebAii.Controls.HtmlControls;
     using ArtOfTest.WebAii.Core;
-    using ArtOfTest.WebAii.ObjectModel;
     using ArtOfTest.WebAii.TestTemplates;
     using System;
     using NUnit.Framework;
@@ -62,7 +61,7 @@ namespace Lanletra.Ca.UITest
             base.ActiveBrowser.GoBack();
             // These two checks are not wrapped in Wait.For, so each runs once right after GoBack.
             this.Pages.CapacityAnalyzer_1.HomeSpan.AssertContent().TextContent(StringCompareType.Contains, "Home");
-            this.Pages.CapacityAnalyzer_1.DesignedByH3Tag.AssertContent().TextContent(StringCompareType.Contains, "Designed By FST IT");
+            this.Pages.CapacityAnalyzer_1.DesignedByH3Tag.AssertContent().TextContent(StringCompareType.Contains, "Designed By JALTANIX");
             this.Pages.CapacityAnalyzer_1.ManageLink.Click(false);
             this.Pages.CapacityAnalyzer.VolumeLink.Click(false);
             HtmlSpan volumeSpan = this.Pages.CapacityAnalyzer_2.VolumeSpan;
