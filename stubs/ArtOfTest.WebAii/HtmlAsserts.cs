@@ -21,7 +21,7 @@ namespace ArtOfTest.WebAii.Controls.HtmlControls.HtmlAsserts
             string content = _control.Element.InnerText;
             bool holds = compareType == StringCompareType.StartsWith ? content.StartsWith(text, StringComparison.Ordinal) : content.Contains(text);
             if (!holds) {
-                throw new InvalidOperationException("Text \"" + content + "\" does not " + compareType + " \"" + text + "\".");
+                throw new InvalidOperationException("Text \"" + content + "\" fails " + compareType + " \"" + text + "\".");
             }
             return true;
         }

@@ -165,8 +165,8 @@ namespace CapacityAnalyzerSite
             string status = "";
             if (request.HttpMethod == "POST") {
                 Dictionary<string, string> form = ReadForm(request);
-                Revisions.Add((form["ctl00$cpMain$PlantSplitRevisionName"], form["ctl00$cpMain$ddlType"], form["ctl00$cpMain$txtBoxRevisionNote"]));
-                var revision = Revisions[Revisions.Count - 1];
+                var revision = (Name: form["ctl00$cpMain$PlantSplitRevisionName"], Type: form["ctl00$cpMain$ddlType"], Note: form["ctl00$cpMain$txtBoxRevisionNote"]);
+                Revisions.Add(revision);
                 // A new revision has no data in any input area yet.
                 status = "<table><caption>Revision " + Revisions.Count + ": " + WebUtility.HtmlEncode(revision.Name) + " ("
                     + WebUtility.HtmlEncode(revision.Type) + ")</caption>"
