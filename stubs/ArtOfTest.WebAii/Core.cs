@@ -255,12 +255,14 @@ namespace ArtOfTest.WebAii.Core
             List<KeyValuePair<string, string>> conditions = new List<KeyValuePair<string, string>>();
             int index = 0;
             foreach (string condition in part) {
-                string key = condition.Substring(0, condition.IndexOf('=')).ToLowerInvariant();
-                string value = condition.Substring(condition.IndexOf('=') + 1);
+                int equals = condition.IndexOf('=');
+                string key = condition.Substring(0, equals).ToLowerInvariant();
+                string value = condition.Substring(equals + 1);
                 if (key == "tagindex") {
+                    int colon = value.LastIndexOf(':');
                     key = "tagname";
-                    index = int.Parse(value.Substring(value.LastIndexOf(':') + 1));
-                    value = value.Substring(0, value.LastIndexOf(':'));
+                    index = int.Parse(value.Substring(colon + 1));
+                    value = value.Substring(0, colon);
                 }
                 conditions.Add(new KeyValuePair<string, string>(key, value));
             }
