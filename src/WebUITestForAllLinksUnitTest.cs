@@ -79,9 +79,10 @@ namespace Lanletra.Ca.UITest
             HtmlSpan equipmentSpan = this.Pages.CapacityAnalyzer_6.EquipmentSpan;
             base.Wait.For<HtmlSpan>(c => ((c.AssertContent().TextContent(StringCompareType.Contains, "Equipment / Parts(Mass Upload)"))), equipmentSpan, 50000);
             this.Pages.CapacityAnalyzer.EquipmentLink.Click(false);
-            // This is a Contains match, and "Equipment / Parts" is also part of the heading
-            // checked just above it.
-            base.Wait.For<HtmlSpan>(c => ((c.AssertContent().TextContent(StringCompareType.Contains, "Equipment / Parts"))), equipmentSpan, 50000);
+            equipmentSpan = this.Pages.CapacityAnalyzer_7.EquipmentSpan;
+            // An exact match, since the heading checked just above it also contains
+            // "Equipment / Parts".
+            base.Wait.For<HtmlSpan>(c => ((c.AssertContent().TextContent(StringCompareType.Exact, "Equipment / Parts"))), equipmentSpan, 50000);
             // These clicks have no wait between them. Each one relies on its link being found on
             // the page the previous click loaded.
             this.Pages.CapacityAnalyzer_7.EquipmentLink.Click(false);

@@ -5,6 +5,8 @@ namespace ArtOfTest.Common
     
     public enum StringCompareType {
         
+        Exact,
+        
         Contains,
         
         StartsWith,

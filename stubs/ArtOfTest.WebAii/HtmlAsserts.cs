@@ -19,7 +19,8 @@ namespace ArtOfTest.WebAii.Controls.HtmlControls.HtmlAsserts
         /// </summary>
         public bool TextContent(StringCompareType compareType, string text) {
             string content = _control.Element.InnerText;
-            bool holds = compareType == StringCompareType.StartsWith ? content.StartsWith(text, StringComparison.Ordinal) : content.Contains(text);
+            bool holds = compareType == StringCompareType.Exact ? content == text
+                : compareType == StringCompareType.StartsWith ? content.StartsWith(text, StringComparison.Ordinal) : content.Contains(text);
             if (!holds) {
                 throw new InvalidOperationException("Text \"" + content + "\" fails " + compareType + " \"" + text + "\".");
             }
