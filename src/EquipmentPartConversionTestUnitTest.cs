@@ -160,13 +160,13 @@ namespace Lanletra.Ca.UITest
                 10000);
 
             // Wait for the Uploaded Date Table Header
-            var UploadedDateTableHeader =
+            var uploadedDateTableHeader =
                 this.Pages.CapacityAnalyzer_27.UploadedDateTableHeader;
             base.Wait.For<HtmlTableCell>(
                 c => c.AssertContent().TextContent(
                     StringCompareType.StartsWith,
                     @"Uploaded Date"),
-                UploadedDateTableHeader,
+                uploadedDateTableHeader,
                 10000);
 
             // Wait for the Equipment label.

@@ -48,12 +48,12 @@ namespace Lanletra.Ca.UITest
             base.Manager.LaunchNewBrowser();
             // The site must already be hosted on this fixed local port before the test starts.
             base.ActiveBrowser.NavigateTo("http://localhost:2436/");
-            HtmlAnchor anchor = this.Pages.CapacityAnalyzer.HyperLink1Link;
+            HtmlAnchor hyperLink1Link = this.Pages.CapacityAnalyzer.HyperLink1Link;
             // The last argument is the timeout in milliseconds, so each wait allows up to 50
             // seconds for the text to appear.
-            base.Wait.For<HtmlAnchor>(c => c.AssertContent().TextContent(StringCompareType.Contains, "Home"), anchor, 50000);
-            HtmlAnchor link2 = this.Pages.CapacityAnalyzer.HyperLink2Link;
-            base.Wait.For<HtmlAnchor>(c => c.AssertContent().TextContent(StringCompareType.Contains, "Log"), link2, 50000);
+            base.Wait.For<HtmlAnchor>(c => c.AssertContent().TextContent(StringCompareType.Contains, "Home"), hyperLink1Link, 50000);
+            HtmlAnchor hyperLink2Link = this.Pages.CapacityAnalyzer.HyperLink2Link;
+            base.Wait.For<HtmlAnchor>(c => c.AssertContent().TextContent(StringCompareType.Contains, "Log"), hyperLink2Link, 50000);
             this.Pages.CapacityAnalyzer_1.HyperLink2Link.Click(false);
             HtmlControl directoryItag = this.Pages.DirectoryListingLogs.DirectoryITag;
             base.Wait.For<HtmlControl>(c => c.AssertContent().TextContent(StringCompareType.Contains, "Directory Listing -- /Logs/"), directoryItag, 50000);
